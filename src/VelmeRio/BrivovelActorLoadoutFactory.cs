@@ -452,7 +452,7 @@ namespace VelmeRio
             // Race fallback is left to GetHunterPresets here, unlike the other builders that fall
             // back to human themselves.
             var presets = BrivovelActorFactoryPresets.GetHunterPresets(race.ToLowerInvariant());
-            var preset = presets[tier - 1];
+            var preset = (BrivovelActorFactoryPresets.LoadoutPreset)presets[tier - 1];
 
             // m_leftMaxVariant and m_backVariant keep their default 0 here.
             return new BrivovelActorLoadout
