@@ -1640,6 +1640,7 @@ public class ArchetypeDialoguePresets
         { "greeting_blacksmith", greeting_blacksmith },
         { "greeting_hunter", greeting_hunter },
         { "greeting_guard", greeting_guard },
+        { "greeting_defender", greeting_defender },
         { "greeting_villager", greeting_villager },
         { "greeting_beggar", greeting_beggar },
         { "greeting_merchant", greeting_merchant },
