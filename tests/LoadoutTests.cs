@@ -22,10 +22,14 @@ public class LoadoutTests
         Assert.Equal(preset.Tool, loadout.m_tool);
         Assert.Equal(7, loadout.m_leftMaxVariant);
         Assert.True(loadout.m_canTakeOffHelmet);
+
+        // The listing's innkeeper must reach the innkeeper preset, not the villager fallback.
+        string innkeeper = System.Array.Find(BrivovelActorLoadoutFactory.Archetypes, a => a.StartsWith("In"));
+        Assert.Equal("BeltStrength", BrivovelActorLoadoutFactory.GetLoadout(innkeeper, false, "human").m_tool);
     }
 
     [Fact]
-    public void HumanHunterWearsTierOneOrTwo()
+    public void HumanHunterWearsEveryTier()
     {
         var seen = new HashSet<string>();
         for (int i = 0; i < Rolls; i++)
@@ -35,7 +39,7 @@ public class LoadoutTests
             seen.Add(loadout.m_chest);
         }
 
-        Assert.Equal(new HashSet<string> { "NpcArmorBearChest_bal", "ArmorMageChest_Ashlands" }, seen);
+        Assert.Equal(new HashSet<string> { "NpcArmorBearChest_bal", "ArmorMageChest_Ashlands", "ArmorFenringChest" }, seen);
     }
 
     [Fact]
@@ -91,7 +95,7 @@ public class LoadoutTests
     }
 
     [Fact]
-    public void HumansRollGuardTiersOneToThreeAndOtherRacesTierOne()
+    public void HumansRollEveryGuardTierAndOtherRacesTierOne()
     {
         var seen = new HashSet<string>();
         for (int i = 0; i < Rolls; i++)
@@ -100,7 +104,7 @@ public class LoadoutTests
             // An unknown race takes the first human tier; a goblin its own single tier.
             Assert.Equal("ArmorBronzeChest", BrivovelActorLoadoutFactory.GetLoadout("Defender", false, "elf").m_chest);
         }
-        Assert.Equal(new HashSet<string> { "ArmorBronzeChest", "ArmorIronChest", "ArmorWolfChest" }, seen);
+        Assert.Equal(new HashSet<string> { "ArmorBronzeChest", "ArmorIronChest", "ArmorWolfChest", "ArmorPaddedCuirass" }, seen);
 
         BrivovelActorLoadout goblin = BrivovelActorLoadoutFactory.GetLoadout("Defender", false, "goblin");
         Assert.Equal("ShieldBanded", goblin.m_left);

@@ -64,24 +64,24 @@ namespace VelmeRio
             // the tier is rolled instead.
             if (archetype.StartsWith("Hunter"))
             {
-                // Random.Range with ints excludes the top, so humans get tier 1 or 2 and other
+                // Random.Range with ints excludes the top, so humans get tier 1, 2 or 3 and other
                 // races always tier 1, which must exist in every hunter preset list.
-                int tier = race == "human" ? Random.Range(1, 3) : 1;
+                int tier = race == "human" ? Random.Range(1, 4) : 1;
                 return FinishLoadout(GetHunter(tier, isFemale, race), archetype, isFemale, race);
             }
 
             if (archetype.StartsWith("Guard"))
             {
-                // Humans roll tier 1, 2 or 3, so the human guard preset list needs at least three
+                // Humans roll tier 1, 2, 3 or 4, so the human guard preset list needs at least four
                 // entries or indexing throws.
-                int tier = race == "human" ? Random.Range(1, 4) : 1;
+                int tier = race == "human" ? Random.Range(1, 5) : 1;
                 return FinishLoadout(GetGuard(tier, isFemale, race), archetype, isFemale, race);
             }
 
             if (archetype.StartsWith("Defender"))
             {
-                // Same tier rule as guards: 1 to 3 for humans, otherwise 1.
-                int tier = race == "human" ? Random.Range(1, 4) : 1;
+                // Same tier rule as guards: 1 to 4 for humans, otherwise 1.
+                int tier = race == "human" ? Random.Range(1, 5) : 1;
                 return FinishLoadout(GetDefender(tier, isFemale, race), archetype, isFemale, race);
             }
 
@@ -662,9 +662,8 @@ namespace VelmeRio
 
 
         /// <summary>
-        /// Listing used by other code; "Inkeeper" here does not match the "Innkeeper" case, so
-        /// passing it back to GetLoadout yields a Villager, and "Begger" must keep that spelling.
+        /// Listing used by other code; "Begger" must keep that spelling.
         /// </summary>
-        public static readonly string[] Archetypes = new string[] { "Priest", "Farmer", "Blacksmith", "Hunter", "Guard", "Defender", "Villager", "Begger", "Merchant", "Miner", "Lumberjack", "Fisherman", "Inkeeper","Patron","Forager","Butcher" };
+        public static readonly string[] Archetypes = new string[] { "Priest", "Farmer", "Blacksmith", "Hunter", "Guard", "Defender", "Villager", "Begger", "Merchant", "Miner", "Lumberjack", "Fisherman", "Innkeeper","Patron","Forager","Butcher" };
     }
 }
