@@ -95,8 +95,8 @@ namespace VelmeRio
 					BackOptions=new string[]{ ""},
 					BackVariant=0,
 					RightBackOptions=new string[] {""},
-					MaleWeapons = new string[]{ "", "Tankard_dvergrTankard_dvergr", "", "Tankard", "TankardAnniversary", "", "TankardOdin"},
-					FemaleWeapons = new string[]{ "", "Tankard_dvergrTankard_dvergr", "", "Tankard", "TankardAnniversary", "", "TankardOdin"},
+					MaleWeapons = new string[]{ "", "Tankard_dvergr", "", "Tankard", "TankardAnniversary", "", "TankardOdin"},
+					FemaleWeapons = new string[]{ "", "Tankard_dvergr", "", "Tankard", "TankardAnniversary", "", "TankardOdin"},
 					LeftBackOptions = new string[] {""},
 					Tool = "",
 				},
@@ -189,8 +189,8 @@ namespace VelmeRio
 					HelmetOptions = new string[]{ "" },
 					BackOptions = new string[]{ "" },
 					BackVariant=0,
-					MaleWeapons = new string[]{ "", "Tankard_dvergrTankard_dvergr", "", "Tankard", "TankardAnniversary", "", "TankardOdin" },
-					FemaleWeapons = new string[]{ "", "Tankard_dvergrTankard_dvergr", "", "Tankard", "TankardAnniversary", "", "TankardOdin" },
+					MaleWeapons = new string[]{ "", "Tankard_dvergr", "", "Tankard", "TankardAnniversary", "", "TankardOdin" },
+					FemaleWeapons = new string[]{ "", "Tankard_dvergr", "", "Tankard", "TankardAnniversary", "", "TankardOdin" },
 					Tool = "BeltStrength",
 					RightBackOptions = new string[] { "" },
 					LeftBackOptions = new string[] { "" }
@@ -791,9 +791,9 @@ namespace VelmeRio
 			{
 				["human"] = new LoadoutPreset
 				{
-					FemaleChests = new string[]{ "ArmorLeatherChest", "ArmorRagsChest", "ArmorTrollLeatherChest","AmorTunic10"},
-					MaleChests =new string[]{ "ArmorLeatherChest", "ArmorRagsChest", "ArmorTrollLeatherChest", "","AmorTunic10" },
-					LegsOptions = new string[]{ "ArmorLeatherLegs", "ArmorTrollLeatherLegs", "NpcArmorTornLegs_bal", "ArmorAshlandsChestlegs" },
+					FemaleChests = new string[]{ "ArmorLeatherChest", "ArmorRagsChest", "ArmorTrollLeatherChest","ArmorTunic10"},
+					MaleChests =new string[]{ "ArmorLeatherChest", "ArmorRagsChest", "ArmorTrollLeatherChest", "","ArmorTunic10" },
+					LegsOptions = new string[]{ "ArmorLeatherLegs", "ArmorTrollLeatherLegs", "NpcArmorTornLegs_bal", "ArmorAshlandsMediumlegs" },
 					HelmetOptions = new string[] { "HelmetHat3", "", "HelmetHat2", "", "HelmetHat5", "", "HelmetHat6", "", "HelmetHat7", "", "HelmetHat10", "" },
 					BackOptions = new string[]{ "", "NpcCapeRags_bal", "" },
 					Tool = "BeltStrength",
@@ -950,7 +950,7 @@ namespace VelmeRio
 							FemaleChests = new string[] { "ArmorMageChest_Ashlands" },
 							LegsOptions = new string[] { "ArmorMageLegs_Ashlands" },
 							HelmetOptions = new string[]{ "HelmetMage_Ashlands", "" },
-							BackOptions = new string[]{ "CapeWolf", "CapeTrollHide" , "CapeFeathers"},
+							BackOptions = new string[]{ "CapeWolf", "CapeTrollHide" , "CapeFeather"},
 							MaleWeapons=new string[]{ "" },
 							FemaleWeapons=new string[]{ "" },
 							RightBackOptions = new string[]{ "MaceBronze", "KnifeCopper", "KnifeFlint", "AxeBronze", "SwordBronze", "SpearBronze" },
