@@ -177,7 +177,7 @@ namespace VelmeRio
 		/// The spelling of this method name is the one callers must use. Human chest lists come
 		/// from GetTunicList and GetDressList, which build new arrays on each call.
 		/// </summary>
-		public static Dictionary<string, LoadoutPreset> GetInnkepperPresets() {
+		public static Dictionary<string, LoadoutPreset> GetInnkeeperPresets() {
 			return new Dictionary<string, LoadoutPreset>
 			{
 				["human"] = new LoadoutPreset

@@ -529,7 +529,7 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetInnkeeper(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetInnkepperPresets();
+            var archetypes = BrivovelActorFactoryPresets.GetInnkeeperPresets();
             race = race.ToLowerInvariant();
             BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
 
