@@ -201,10 +201,10 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetFarmer(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetFarmerPresets();
+            var racePresets = BrivovelActorFactoryPresets.GetFarmerPresets();
             // Unknown races use the human preset, so every preset table must contain a "human" key
             // or this throws.
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             return new BrivovelActorLoadout
@@ -229,8 +229,8 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetForager(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetForagerPresets();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            var racePresets = BrivovelActorFactoryPresets.GetForagerPresets();
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             return new BrivovelActorLoadout
@@ -255,8 +255,8 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetFisher(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetFisherPresets();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            var racePresets = BrivovelActorFactoryPresets.GetFisherPresets();
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             return new BrivovelActorLoadout
@@ -283,12 +283,12 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetDefender(int tier, bool isFemale, string race)
         {
-            var guardTiers = BrivovelActorFactoryPresets.GetDefenderPresets();
+            var defenderTiers = BrivovelActorFactoryPresets.GetDefenderPresets();
             // Redundant with the lower-casing in GetLoadout but keeps direct calls consistent with
             // the lower-case dictionary keys.
             race = race.ToLowerInvariant();
-            if (!guardTiers.TryGetValue(race, out var presets))
-                presets = guardTiers["human"];
+            if (!defenderTiers.TryGetValue(race, out var presets))
+                presets = defenderTiers["human"];
 
             // Tier is 1-based; tier 1 reads index 0, so the list for a race needs as many entries
             // as the highest tier rolled for it.
@@ -343,8 +343,8 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetBlacksmith(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetBlacksmithPresets();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            var racePresets = BrivovelActorFactoryPresets.GetBlacksmithPresets();
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             return new BrivovelActorLoadout
@@ -369,8 +369,8 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetLumberjack(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetLumberjackPresets();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            var racePresets = BrivovelActorFactoryPresets.GetLumberjackPresets();
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             return new BrivovelActorLoadout
@@ -395,8 +395,8 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetMiner(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetMinerPresets();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            var racePresets = BrivovelActorFactoryPresets.GetMinerPresets();
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             return new BrivovelActorLoadout
@@ -423,8 +423,8 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetButcher(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetButcherPresets();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            var racePresets = BrivovelActorFactoryPresets.GetButcherPresets();
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             return new BrivovelActorLoadout
@@ -475,9 +475,9 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetPriest(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetPriestPresets();
+            var racePresets = BrivovelActorFactoryPresets.GetPriestPresets();
             race = race.ToLowerInvariant();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             return new BrivovelActorLoadout
@@ -502,9 +502,9 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetMerchant(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetMerchantPresets();
+            var racePresets = BrivovelActorFactoryPresets.GetMerchantPresets();
             race = race.ToLowerInvariant();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             return new BrivovelActorLoadout
@@ -529,9 +529,9 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetInnkeeper(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetInnkeeperPresets();
+            var racePresets = BrivovelActorFactoryPresets.GetInnkeeperPresets();
             race = race.ToLowerInvariant();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             return new BrivovelActorLoadout
@@ -556,9 +556,9 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetBegger(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetBeggarPresets();
+            var racePresets = BrivovelActorFactoryPresets.GetBeggarPresets();
             race = race.ToLowerInvariant();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             return new BrivovelActorLoadout
@@ -582,9 +582,9 @@ namespace VelmeRio
 
         private static BrivovelActorLoadout GetPatron(bool isFemale, string race)
         {
-            var archetypes = BrivovelActorFactoryPresets.GetPatronPresets();
+            var racePresets = BrivovelActorFactoryPresets.GetPatronPresets();
             race = race.ToLowerInvariant();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
             string selectedHelmet;
@@ -622,9 +622,9 @@ namespace VelmeRio
         private static BrivovelActorLoadout GetVillager(bool isFemale, string race)
         {
 
-            var archetypes = BrivovelActorFactoryPresets.GetVillagerPresets();
+            var racePresets = BrivovelActorFactoryPresets.GetVillagerPresets();
             race = race.ToLowerInvariant();
-            BrivovelActorFactoryPresets.LoadoutPreset preset = archetypes.TryGetValue(race, out preset) ? preset : archetypes["human"];
+            BrivovelActorFactoryPresets.LoadoutPreset preset = racePresets.TryGetValue(race, out preset) ? preset : racePresets["human"];
 
 
 
