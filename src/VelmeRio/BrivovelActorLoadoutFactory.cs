@@ -103,7 +103,7 @@ namespace VelmeRio
                 // The key is spelled "Begger"; callers must pass this spelling to reach the beggar
                 // presets.
                 case "Begger":
-                    loadout = GetBegger(isFemale, race);
+                    loadout = GetBeggar(isFemale, race);
                     break;
                 case "Merchant":
                     loadout = GetMerchant(isFemale, race);
@@ -554,7 +554,7 @@ namespace VelmeRio
             };
         }
 
-        private static BrivovelActorLoadout GetBegger(bool isFemale, string race)
+        private static BrivovelActorLoadout GetBeggar(bool isFemale, string race)
         {
             var racePresets = BrivovelActorFactoryPresets.GetBeggarPresets();
             race = race.ToLowerInvariant();
