@@ -181,8 +181,7 @@ namespace VelmeRio
         {
             if (isFemale && race == "dverger")
             {
-                string femaleHair = BrivovelActorFactoryPresets.GetFemaleDvergerHair();
-                loadout.m_helmet = femaleHair;
+                loadout.m_helmet = BrivovelActorFactoryPresets.GetFemaleDvergerHair();
             }
 
 
