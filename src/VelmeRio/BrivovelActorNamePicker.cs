@@ -73,10 +73,10 @@ namespace VelmeRio
                 trader.m_name = m_name;
             }
 
-            Turret guardStone = GetComponent<Turret>();
-            if (guardStone != null)
+            Turret turret = GetComponent<Turret>();
+            if (turret != null)
             {
-                guardStone.m_name = m_name;
+                turret.m_name = m_name;
             }
         }
     }
