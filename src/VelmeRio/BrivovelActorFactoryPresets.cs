@@ -174,8 +174,8 @@ namespace VelmeRio
 			};
 		}
 		/// <summary>
-		/// The spelling of this method name is the one callers must use. Human chest lists come
-		/// from GetTunicList and GetDressList, which build new arrays on each call.
+		/// Human chest lists come from GetTunicList and GetDressList, which build new arrays on each
+		/// call.
 		/// </summary>
 		public static Dictionary<string, LoadoutPreset> GetInnkeeperPresets() {
 			return new Dictionary<string, LoadoutPreset>
